@@ -65,7 +65,7 @@ namespace XamarinNativeExample {
 		public partial class Id {
 			
 			// aapt resource value: 0x7f050000
-			public const int MyButton = 2131099648;
+			public const int MyButton = 2131034112;
 			
 			static Id() {
 				Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -98,7 +98,7 @@ namespace XamarinNativeExample {
 		public partial class Style {
 			
 			// aapt resource value: 0x7f060000
-			public const int Mono_Android_Theme_Splash = 2131034112;
+			public const int Mono_Android_Theme_Splash = 2131099648;
 			
 			static Style() {
 				Android.Runtime.ResourceIdManager.UpdateIdValues();
