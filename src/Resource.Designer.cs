@@ -57,9 +57,6 @@ namespace XamarinNativeExample {
 	/// Auto-generated convenience class that provides access to resources of the
 	/// form @id/*; and instances of typed resource id wrappers for ids that are
 	/// referenced in XML layouts.
-	///
-	/// Auto-generated convenience class that provides access to values of the
-	/// form @string/* .
 	/// </summary>
 	public partial class Resource {
 		public partial class Id {
@@ -75,6 +72,10 @@ namespace XamarinNativeExample {
 			}
 		}
 		
+		/// <summary>
+		/// Auto-generated convenience class that provides access to values of the
+		/// form @string/* .
+		/// </summary>
 		public partial class String {
 			
 			// aapt resource value: 0x7f040001
