@@ -7,7 +7,6 @@ namespace XamarinNativeExample
     [Activity(Label = "XamarinNativeExample", MainLauncher = true, Icon = "@drawable/icon")]
     public class MainActivity : Activity
     {
-        int count = 1;
         /// <summary>
         /// The library file name must match the .so bundled in the app, or the first click fails at
         /// load.
